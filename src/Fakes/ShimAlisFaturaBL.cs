@@ -108,7 +108,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
                 // Uncurrify turns the delegate, which has no instance parameter, into one that
                 // takes the instance first. Passing this.Instance limits the detour to the object
                 // this shim wraps, and other AlisFaturaBL objects keep their own behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "GetAlisFaturaAltList", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB[]), typeof(System.Nullable<int>), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AlisFaturaBL, int?, int, global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB[]>(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "GetAlisFaturaAltList", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB[]), typeof(System.Nullable<int>), typeof(int));
             }
         }
         
@@ -121,7 +121,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // Both parameters are plain int, not nullable. A test delegate that expects int?
                 // would not match this signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "GetAlisFaturaCariKodList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.alisFaturaCariKod[]), typeof(int), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AlisFaturaBL, int, int, global::Ixdetec.Server.DataClasses.Complex.CS.DB.alisFaturaCariKod[]>(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "GetAlisFaturaCariKodList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.alisFaturaCariKod[]), typeof(int), typeof(int));
             }
         }
         
@@ -136,7 +136,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
                 // int?. Swapping the two DateTime? entries would still match, because they have
                 // the same type, so only the order inside the delegate body decides which date is
                 // which.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "GetAlisFaturaList", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB[]), typeof(System.Nullable<int>), typeof(System.Nullable<System.DateTime>), typeof(System.Nullable<System.DateTime>), typeof(System.Nullable<int>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AlisFaturaBL, int?, global::System.DateTime?, global::System.DateTime?, int?, global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB[]>(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "GetAlisFaturaList", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB[]), typeof(System.Nullable<int>), typeof(System.Nullable<System.DateTime>), typeof(System.Nullable<System.DateTime>), typeof(System.Nullable<int>));
             }
         }
         
@@ -149,7 +149,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // As with the other instance shims, only this.Instance is detoured, and the return
                 // type is given before the parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "InsertAlisFaturaAlt", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB), typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AlisFaturaBL, global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB, global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB>(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "InsertAlisFaturaAlt", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB), typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaAltDB));
             }
         }
         
@@ -162,7 +162,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // The return type and the parameter type are both alisFaturaDB, because the method
                 // hands back the row it was given or a new one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "InsertAlisFatura", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB), typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AlisFaturaBL, global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB, global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB>(), typeof(Ixdetec.Server.BusinessLayer.AlisFaturaBL), this.Instance, "InsertAlisFatura", typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB), typeof(global::Ixdetec.Server.DataClasses.Complex.alisFaturaDB));
             }
         }
 

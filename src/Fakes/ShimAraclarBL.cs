@@ -98,7 +98,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // After Uncurrify, the delegate takes the instance. The return type is
                 // AraclarGridList, a single object and not an array like the other list methods.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarGridList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.AraclarGridList));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, global::Ixdetec.Server.DataClasses.Complex.CS.DB.AraclarGridList>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarGridList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.AraclarGridList));
             }
         }
         
@@ -110,7 +110,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // There are two nullable int parameters. Their order in the delegate follows the
                 // real method, and the types alone cannot catch a swap.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarList", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarDB[]), typeof(System.Nullable<int>), typeof(System.Nullable<int>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, int?, int?, global::Ixdetec.Server.DataClasses.Complex.araclarDB[]>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarList", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarDB[]), typeof(System.Nullable<int>), typeof(System.Nullable<int>));
             }
         }
         
@@ -123,7 +123,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAraclarTankKompartmanList", 20)]
             set {
                 // The instance is this.Instance, so the detour covers only the wrapped object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarTankKompartmanList", typeof(global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB[]), typeof(System.Nullable<int>), typeof(System.Nullable<int>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, int?, int?, global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB[]>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarTankKompartmanList", typeof(global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB[]), typeof(System.Nullable<int>), typeof(System.Nullable<int>));
             }
         }
         
@@ -135,7 +135,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // The return type is araclarTankTipiDB[]. A delegate returning a different row
                 // array would not match this shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarTankTipiList", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB[]), typeof(System.Nullable<int>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, int?, global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB[]>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarTankTipiList", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB[]), typeof(System.Nullable<int>));
             }
         }
         
@@ -147,7 +147,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAraclarTurList", 20)]
             set {
                 // The return type araclarTurDB[] is part of the key that selects the method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarTurList", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTurDB[]), typeof(System.Nullable<int>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, int?, global::Ixdetec.Server.DataClasses.Complex.araclarTurDB[]>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "GetAraclarTurList", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTurDB[]), typeof(System.Nullable<int>));
             }
         }
         
@@ -160,7 +160,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // The type appears twice, once as the return type and once as the single
                 // parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertAracTankKompartman", typeof(global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB), typeof(global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB, global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertAracTankKompartman", typeof(global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB), typeof(global::Ixdetec.Server.DataClasses.Complex.aracTankKompartmanDB));
             }
         }
         
@@ -174,7 +174,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // Only the wrapped instance is detoured. Other AraclarBL objects still run their
                 // own code or the type's behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertAracTankTipi", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB), typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB, global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertAracTankTipi", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB), typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTankTipiDB));
             }
         }
         
@@ -186,7 +186,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             set {
                 // The return type comes first, then the parameter type, as in every call to
                 // SetShimPublicInstance here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertAracTur", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTurDB), typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTurDB));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, global::Ixdetec.Server.DataClasses.Complex.araclarTurDB, global::Ixdetec.Server.DataClasses.Complex.araclarTurDB>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertAracTur", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTurDB), typeof(global::Ixdetec.Server.DataClasses.Complex.araclarTurDB));
             }
         }
         
@@ -198,7 +198,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertArac", 20)]
             set {
                 // The signature is araclarDB in and araclarDB out, limited to this.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertArac", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarDB), typeof(global::Ixdetec.Server.DataClasses.Complex.araclarDB));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.AraclarBL, global::Ixdetec.Server.DataClasses.Complex.araclarDB, global::Ixdetec.Server.DataClasses.Complex.araclarDB>(), typeof(Ixdetec.Server.BusinessLayer.AraclarBL), this.Instance, "InsertArac", typeof(global::Ixdetec.Server.DataClasses.Complex.araclarDB), typeof(global::Ixdetec.Server.DataClasses.Complex.araclarDB));
             }
         }
 

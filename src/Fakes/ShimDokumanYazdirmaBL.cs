@@ -1,8 +1,6 @@
 namespace Ixdetec.Server.BusinessLayer.Fakes {
     using System;
     using System.Diagnostics;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

@@ -76,45 +76,45 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
                 // and passing base.Instance limits the detour to that one object. GetDepartmanBul
                 // is registered as non-public, so the kind passed here must match the real method
                 // or the shim will not bind.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetDepartmanBul", typeof(List<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN>), typeof(System.Nullable<Int32>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, int?, global::System.Collections.Generic.List<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN>>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetDepartmanBul", typeof(List<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN>), typeof(System.Nullable<Int32>));
             } }
 
         public FakesDelegates.Func<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN[]> GetDepartmanOrganizasyon { [ShimMethod("GetDepartmanOrganizasyon", 20)] set {
                 // The return type is given as an array type built at run time, because the lookup
                 // matches the full signature and a List return type would find nothing.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetDepartmanOrganizasyon", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN).MakeArrayType());
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN[]>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetDepartmanOrganizasyon", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN).MakeArrayType());
             } }
 
         public FakesDelegates.Func<Int32, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI[]> GetKaliteDepartmanAltBilgiListInt32 { [ShimMethod("GetKaliteDepartmanAltBilgiList", 36)] set {
                 // Matched by the Int32 parameter; a shim for another overload would need its own
                 // property.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetKaliteDepartmanAltBilgiList", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI).MakeArrayType(), typeof(Int32));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, int, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI[]>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetKaliteDepartmanAltBilgiList", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI).MakeArrayType(), typeof(Int32));
             } }
 
         public FakesDelegates.Func<Int32, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK[]> GetKaliteDepartmanEgitimMeslekiYeterlilikListInt32 { [ShimMethod("GetKaliteDepartmanEgitimMeslekiYeterlilikList", 36)] set {
                 // Non-public like the other list-by-id lookups, so it is registered through the
                 // non-public path; the delegate receives the same Int32 the real method would get.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetKaliteDepartmanEgitimMeslekiYeterlilikList", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK).MakeArrayType(), typeof(Int32));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, int, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK[]>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetKaliteDepartmanEgitimMeslekiYeterlilikList", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK).MakeArrayType(), typeof(Int32));
             } }
 
         public FakesDelegates.Func<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN[]> GetKaliteDepartmanList { [ShimMethod("GetKaliteDepartmanList", 20)] set {
                 // No parameters, so the signature is given only by name and array return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetKaliteDepartmanList", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN).MakeArrayType());
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN[]>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "GetKaliteDepartmanList", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN).MakeArrayType());
             } }
 
         public FakesDelegates.Func<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI> SaveKaliteDepartmanAltBilgiKALITE_DEPARTMAN_ALT_BILGI { [ShimMethod("SaveKaliteDepartmanAltBilgi", 20)] set {
                 // Save shims get the entity passed in and return what the caller will see as the
                 // saved result; returning the argument itself imitates a save that keeps the
                 // object unchanged.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "SaveKaliteDepartmanAltBilgi", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI), typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "SaveKaliteDepartmanAltBilgi", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI), typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_ALT_BILGI));
             } }
 
         public FakesDelegates.Func<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK> SaveKaliteDepartmanEgitimMeslekiYeterlilikKALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK { [ShimMethod("SaveKaliteDepartmanEgitimMeslekiYeterlilik", 20)] set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "SaveKaliteDepartmanEgitimMeslekiYeterlilik", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK), typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "SaveKaliteDepartmanEgitimMeslekiYeterlilik", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK), typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN_EGITIM_MESLEKI_YETERLILIK));
             } }
 
         public FakesDelegates.Func<global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN> SaveKaliteDepartmanKALITE_DEPARTMAN { [ShimMethod("SaveKaliteDepartman", 20)] set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "SaveKaliteDepartman", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN), typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Ixdetec.Server.BusinessLayer.KaliteBL, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN, global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN>(), typeof(global::Ixdetec.Server.BusinessLayer.KaliteBL), base.Instance, "SaveKaliteDepartman", typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN), typeof(global::Ixdetec.Server.DataClasses.DB.Entities.KALITE_DEPARTMAN));
             } }
 
         public static class AllInstances

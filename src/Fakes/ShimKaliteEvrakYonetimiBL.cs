@@ -4,7 +4,6 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
 {
     using MirolorFramework.CommonClasses;
     using MirolorFramework.IDatabase;
-    using Ixdetec.Server.DataClasses.Complex.CS.Classes;
     using Ixdetec.Server.DataClasses.DB.CustomEntities;
     using Ixdetec.Server.DataClasses.DB.Entities;
     using Ixdetec.Server.IBusinessLayer;

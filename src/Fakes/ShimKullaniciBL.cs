@@ -6,7 +6,6 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
     using Ixdetec.Server.DataClasses.Complex;
     using Ixdetec.Server.IBusinessLayer;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;

@@ -5,7 +5,6 @@ namespace Ixdetec.Server.BusinessLayer.Fakes {
     using MirolorFramework.IDatabase;
     using Ixdetec.Server.IBusinessLayer;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;
