@@ -110,8 +110,8 @@ namespace Fakes.Tests
                 Assert.Same(one, built);
                 Assert.Same(session, seen);
                 Assert.Null(StubTests.Field(new StubDilBL(session), "session"));
-                Assert.Null(typeof(DilBL).GetField("session", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(one));
-                Assert.Same(database, typeof(DilBL).GetField("database", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(two));
+                Assert.Null(StubTests.Field(one, "session"));
+                Assert.Same(database, StubTests.Field(two, "database"));
             }
         }
 

@@ -27,7 +27,7 @@ namespace Fakes.Tests
 
         internal static object Field(object instance, string name)
         {
-            return instance.GetType().BaseType.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(instance);
+            return instance.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(instance);
         }
 
         [Fact]

@@ -51,8 +51,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         private static MethodBase FindMember(Type type, BindingFlags flags, string name, Type returnType, Type[] parameterTypes)
         {
             flags |= BindingFlags.DeclaredOnly;
-            var candidates = name == ".ctor" || name == ".cctor"
-                ? type.GetConstructors(flags).Where(c => returnType == typeof(void)).Cast<MethodBase>()
+            IEnumerable<MethodBase> candidates = name == ".ctor" || name == ".cctor"
+                ? (returnType == typeof(void) ? type.GetConstructors(flags) : Array.Empty<MethodBase>())
                 : type.GetMethods(flags).Where(m => m.ReturnType == returnType);
             return candidates.FirstOrDefault(m => m.Name == name && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes))
                 ?? throw new MissingMethodException(string.Format(
