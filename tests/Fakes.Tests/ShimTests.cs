@@ -46,6 +46,11 @@ namespace Fakes.Tests
                 Assert.Same(result, shimmed.GetDilList(7, "tr"));
                 Assert.Null(shimmed.GetDilList(1, "tr"));
                 Assert.Throws<NotSupportedException>(() => other.GetDilList(7, "tr"));
+
+                var kasa = new KasaYonetimiBL(new LsSession());
+                new ShimKasaYonetimiBL(kasa).GetKasaBakiyeInt32Int32 = (a, b) => a * 10.5 + b;
+                Assert.Equal(24, kasa.GetKasaBakiye(2, 3));
+                Assert.Throws<NotSupportedException>(() => new KasaYonetimiBL(new LsSession()).GetKasaBakiye(2, 3));
             }
         }
 

@@ -130,7 +130,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>Harmony prefix of members that return a value; false skips the real member.</summary>
         internal static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)
         {
-            return !TryDetour(__originalMethod, __instance, __args, out __result);
+            if (!TryDetour(__originalMethod, __instance, __args, out var result))
+            {
+                return true;
+            }
+            __result = result;
+            return false;
         }
 
         /// <summary>Harmony prefix of void members and constructors; false skips the real body.</summary>
