@@ -9,7 +9,6 @@ using Ixdetec.Server.IBusinessLayer;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using MirolorFramework.CommonClasses;
-using MirolorFramework.IDatabase;
 using talmeRix.CS;
 using talmeRix.CS.Fakes;
 using WebService.Fakes;
@@ -19,10 +18,6 @@ namespace Fakes.Tests
 {
     public class ShimTests
     {
-        private sealed class Database : IMirolorDatabase
-        {
-        }
-
         private sealed class AracTakip : IAracTakipBL
         {
             public readonly aracTakipVeri[] Result = new aracTakipVeri[1];
@@ -107,7 +102,7 @@ namespace Fakes.Tests
                 LsSession seen = null;
                 ShimDilBL.ConstructorLsSession = (bl, session) => { built = bl; seen = session; };
                 var session = new LsSession();
-                var database = new Database();
+                var database = new StubTests.Database();
 
                 var one = new DilBL(session);
                 var two = new DilBL(session, database);

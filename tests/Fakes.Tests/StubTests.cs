@@ -13,7 +13,7 @@ namespace Fakes.Tests
 {
     public class StubTests
     {
-        private sealed class Database : IMirolorDatabase
+        internal sealed class Database : IMirolorDatabase
         {
         }
 
