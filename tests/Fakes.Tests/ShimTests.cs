@@ -160,6 +160,14 @@ namespace Fakes.Tests
                 ShimRandomPassword.BehaveAsCurrent();
 
                 Assert.Equal(5, RandomPassword.Generate(5, 5).Length);
+
+                // A constructor whose detour was removed runs its body, as one never detoured does.
+                ShimDilBL.ConstructorLsSession = (bl, session) => { };
+                ShimDilBL.ConstructorLsSession = null;
+                ShimDilBL.BehaveAsNotImplemented();
+                var kept = new LsSession();
+
+                Assert.Same(kept, StubTests.Field(new DilBL(kept), "session"));
             }
         }
 

@@ -103,8 +103,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         /// <summary>
-        /// Looks up the detour for (member, receiver), then (member, all instances), then the type's
-        /// behaviour; returns true when it handled the call.
+        /// Looks up the detour for (member, receiver), then (member, all instances), then, for a method,
+        /// the type's behaviour; returns true when it handled the call.
         /// </summary>
         private static bool TryDetour(MethodBase method, object instance, object[] args, out object result)
         {
@@ -120,7 +120,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 result = detour(instance, args);
                 return true;
             }
-            if (context.Behaviors.TryGetValue(method.DeclaringType, out var behavior) && behavior == ShimBehaviors.NotImplemented)
+            if (!(method is ConstructorInfo) && context.Behaviors.TryGetValue(method.DeclaringType, out var behavior) && behavior == ShimBehaviors.NotImplemented)
             {
                 throw new ShimNotImplementedException(method);
             }
