@@ -30,13 +30,13 @@ namespace WebService.Fakes
         /// <summary>Static olan ShimBehaviors.CurrentProxy davranış atamasını ayarlar.</summary>
         public static void BehaveAsCurrent() {
             // Unshimmed AracTakipBL members then run their real code.
-            Behavior = ShimBehaviors.CurrentProxy;;
+            Behavior = ShimBehaviors.CurrentProxy;
         }
         
         /// <summary>Static olan ShimBehaviors.NotImplemented davranış atamasını ayarlar.</summary>
         public static void BehaveAsNotImplemented() {
             // Unshimmed AracTakipBL members then throw, exposing calls a test did not expect.
-            Behavior = ShimBehaviors.NotImplemented;;
+            Behavior = ShimBehaviors.NotImplemented;
         }
         
         /// <summary>Bu sınıfın ve alt sınıfların bütün örneklerine eklenen ortak davranışı ayarlar</summary>

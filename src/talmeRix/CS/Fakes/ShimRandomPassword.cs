@@ -24,14 +24,14 @@ namespace talmeRix.CS.Fakes
         public static void BehaveAsCurrent() {
             // Routes every RandomPassword call not given its own shim to the real implementation,
             // so only the members a test replaces change.
-            Behavior = ShimBehaviors.CurrentProxy;;
+            Behavior = ShimBehaviors.CurrentProxy;
         }
         
         /// <summary>Static olan ShimBehaviors.NotImplemented davranış atamasını ayarlar.</summary>
         public static void BehaveAsNotImplemented() {
             // Makes any RandomPassword member without a shim throw, so a test fails at once if it
             // reaches code it did not fake.
-            Behavior = ShimBehaviors.NotImplemented;;
+            Behavior = ShimBehaviors.NotImplemented;
         }
         
         /// <summary>Bu sınıfın ve alt sınıfların bütün örneklerine eklenen ortak davranışı ayarlar</summary>
