@@ -1,6 +1,5 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using A_SHMS = Microsoft.QualityTools.Testing.Fakes.Shims;
 
 namespace Ixdetec.Server.BusinessLayer.Fakes
 {
@@ -39,7 +38,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public static void BehaveAsCurrent()
         {
             // CurrentProxy lets members that have no detour run their real implementation.
-            Behavior = A_SHMS.ShimBehaviors.CurrentProxy;
+            Behavior = ShimBehaviors.CurrentProxy;
         }
         
         /// <summary>
@@ -49,7 +48,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         {
             // After this, calling any DashboardBL member that a test has not detoured throws
             // instead of running the real database code.
-            Behavior = A_SHMS.ShimBehaviors.NotImplemented;
+            Behavior = ShimBehaviors.NotImplemented;
         }
 
         /// <summary>
@@ -61,7 +60,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
             {
                 // Attaching a behavior affects every member of DashboardBL that has no explicit
                 // detour of its own, across all objects, not only the one this shim wraps.
-                A_SHMS.ShimBehaviors.AttachToType(typeof(DashboardBL), value);
+                ShimBehaviors.AttachToType(typeof(DashboardBL), value);
             }
         }
 

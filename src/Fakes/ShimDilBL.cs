@@ -1,6 +1,5 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using A_SHMS = Microsoft.QualityTools.Testing.Fakes.Shims;
 
 namespace Ixdetec.Server.BusinessLayer.Fakes
 {
@@ -38,7 +37,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         ///</summary>
         public static void BehaveAsCurrent()
         {
-            Behavior = A_SHMS.ShimBehaviors.CurrentProxy;
+            Behavior = ShimBehaviors.CurrentProxy;
         }
         
         /// <summary>
@@ -47,7 +46,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public static void BehaveAsNotImplemented()
         {
             // After this, any DilBL member a test has not detoured throws when it is called.
-            Behavior = A_SHMS.ShimBehaviors.NotImplemented;
+            Behavior = ShimBehaviors.NotImplemented;
         }
 
         /// <summary>
@@ -58,7 +57,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
             set
             {
                 // This applies to all DilBL members that have no explicit detour, on every object.
-                A_SHMS.ShimBehaviors.AttachToType(typeof(DilBL), value);
+                ShimBehaviors.AttachToType(typeof(DilBL), value);
             }
         }
 
