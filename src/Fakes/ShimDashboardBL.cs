@@ -74,9 +74,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         /// <returns>Bu dolgu (shim)</returns>
         public ShimDashboardBL Bind(Ixdetec.Server.IBusinessLayer.IDashboardBL target)
         {
-            // The cast to object makes this a reference check, so an overloaded == on the target
-            // type cannot hide a null.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new ArgumentNullException("target");
             }

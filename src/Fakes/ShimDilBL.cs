@@ -71,9 +71,8 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         /// <returns>Bu dolgu (shim)</returns>
         public ShimDilBL Bind(Ixdetec.Server.IBusinessLayer.IDilBL target)
         {
-            // This is a reference check through object, so an operator overload cannot bypass it.
             // A null target throws before any binding happens.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new ArgumentNullException("target");
             }

@@ -69,7 +69,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         /// </summary>
         public ShimFirmaKullaniciYetkilendirmeBL Bind(global::Ixdetec.Server.IBusinessLayer.IFirmaKullaniciYetkilendirmeBL target)
         {
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

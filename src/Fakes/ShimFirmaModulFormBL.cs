@@ -119,7 +119,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
                 // Uncurrify turns the instance-less delegate into one taking the FirmaModulFormBL
                 // as first argument, so the runtime can match it to the instance method;
                 // base.Instance limits the detour to the object this shim was made for.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, int, int, string>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "CopyModulAndForms", typeof(string), new Type[] { typeof(int), typeof(int) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, int, int, string>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "CopyModulAndForms", typeof(string), new Type[] { typeof(int), typeof(int) });
             }
         }
     
@@ -135,7 +135,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
                 // The parameter is registered as Nullable<int>, not int, so the delegate must
                 // accept null and the detour only matches the overload whose argument is declared
                 // nullable.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, Nullable<int>, LsFirmaDB[]>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "GetLSFirmaList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFirmaDB[]), new Type[] { typeof(Nullable<int>) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, Nullable<int>, LsFirmaDB[]>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "GetLSFirmaList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFirmaDB[]), new Type[] { typeof(Nullable<int>) });
             }
         }
     
@@ -151,7 +151,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
                 // The three types here must match the method signature exactly, int, then
                 // Nullable<int>, then bool; the return type is given as an array of LsFormDB so
                 // the lookup also checks what the method returns.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, int, Nullable<int>, bool, LsFormDB[]>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "GetLSFormList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFormDB[]), new Type[] { typeof(int), typeof(Nullable<int>), typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, int, Nullable<int>, bool, LsFormDB[]>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "GetLSFormList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFormDB[]), new Type[] { typeof(int), typeof(Nullable<int>), typeof(bool) });
             }
         }
     
@@ -167,7 +167,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
                 // Same pattern as the other instance setters: the delegate gets only the method
                 // arguments, and the runtime supplies the target object through Uncurrify and
                 // base.Instance.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, int, Nullable<int>, LsModulDB[]>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "GetLSModulList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsModulDB[]), new Type[] { typeof(int), typeof(Nullable<int>) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, int, Nullable<int>, LsModulDB[]>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "GetLSModulList", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsModulDB[]), new Type[] { typeof(int), typeof(Nullable<int>) });
             }
         }
     
@@ -183,7 +183,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
                 // The argument and return are both LsFirmaDB, so the replacement decides what
                 // object the caller gets back after an insert; returning the input unchanged is
                 // one option the signature allows.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, LsFirmaDB, LsFirmaDB>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "InsertLsFirma", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFirmaDB), new Type[] { typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFirmaDB) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, LsFirmaDB, LsFirmaDB>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "InsertLsFirma", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFirmaDB), new Type[] { typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFirmaDB) });
             }
         }
     
@@ -198,7 +198,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
             {
                 // Binds the replacement for InsertLsForm to this shim's object only; other
                 // FirmaModulFormBL objects keep their own behaviour.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, LsFormDB, LsFormDB>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "InsertLsForm", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFormDB), new Type[] { typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFormDB) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, LsFormDB, LsFormDB>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "InsertLsForm", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFormDB), new Type[] { typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsFormDB) });
             }
         }
     
@@ -213,7 +213,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
             {
                 // Binds the replacement for InsertLsModul to this shim's object only, with
                 // LsModulDB as both the argument and the return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, LsModulDB, LsModulDB>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), (object)base.Instance, "InsertLsModul", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsModulDB), new Type[] { typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsModulDB) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FirmaModulFormBL, LsModulDB, LsModulDB>(), typeof(global::Ixdetec.Server.BusinessLayer.FirmaModulFormBL), base.Instance, "InsertLsModul", typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsModulDB), new Type[] { typeof(global::Ixdetec.Server.DataClasses.Complex.CS.DB.LsModulDB) });
             }
         }
 
@@ -223,7 +223,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public ShimFirmaModulFormBL Bind(global::Ixdetec.Server.IBusinessLayer.IFirmaModulFormBL target)
         {
             // Fails early with a named argument rather than passing null into the runtime binding.
-            if (((object)target) == null)
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

@@ -54,7 +54,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public ShimHarcirahModulBL Bind(global::Ixdetec.Server.IBusinessLayer.IHarcirahModulBL target) {
             // Binding needs a real interface implementation to copy from, so a null target is
             // rejected before any shim is registered.
-            if ((object)target == null) {
+            if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
             // Routes each IHarcirahModulBL member on the wrapped instance to the matching member

@@ -120,7 +120,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public ShimParametrelerBL Bind(global::Ixdetec.Server.IBusinessLayer.IParametrelerBL target)
         {
             // A null target is rejected here, before any binding is registered with the runtime.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

@@ -152,7 +152,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public ShimProjeBL Bind(global::Ixdetec.Server.IBusinessLayer.IProjeBL target)
         {
             // A null target is refused before the runtime is asked to bind anything.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

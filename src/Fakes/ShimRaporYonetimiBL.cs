@@ -132,7 +132,7 @@ namespace Ixdetec.Server.BusinessLayer.Fakes
         public ShimRaporYonetimiBL Bind(global::Ixdetec.Server.IBusinessLayer.IRaporYonetimiBL target)
         {
             // A null target throws before any binding is registered.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
